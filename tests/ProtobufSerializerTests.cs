@@ -46,6 +46,7 @@ public class ProtobufSerializerTests
     Assert.Equal(new byte[] { 11 << 3 | 2, 0 }, bytes);
     Assert.IsType<CarData>(Read(bytes, typeof(GameData)));
     Assert.IsType<CarData>(Read(bytes, typeof(CarData)));
+    Assert.IsType<CarData>(Read(bytes, typeof(GameData), new GameData()));
     Assert.IsType<GameDataReference<RaceData>>(model.DeepClone(new GameDataReference<RaceData>()));
     Assert.IsType<OBWLabelModel>(model.DeepClone(new OBWLabelModel()));
     Assert.IsType<GameData>(model.DeepClone(new GameData()));
