@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     // here), so the dictionary never needs to grow while this runs. Dictionary.Add throws on a
     // duplicate key, so listing any type twice makes type initialization fail and leaves the whole
     // serializer unusable.
-    knownTypes = new System.Collections.Generic.Dictionary<Type, int>(151);
+    knownTypes = new Dictionary<Type, int>(151);
     // These concrete game data types all map to 59, the same index later given to
     // SolvaRexData.GameData, so they are serialized through that one base entry rather than
     // through serializers of their own.
